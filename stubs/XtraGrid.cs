@@ -82,6 +82,8 @@ namespace DevExpress.XtraGrid
 
         private void PaintBands(object sender, PaintEventArgs e)
         {
+            var area = new Rectangle(grid.RowHeadersWidth, 0, bands.Width - grid.RowHeadersWidth, bands.Height);
+            e.Graphics.SetClip(area);
             foreach (BandCell cell in cells)
             {
                 int x = grid.RowHeadersWidth - grid.HorizontalScrollingOffset;
@@ -90,8 +92,10 @@ namespace DevExpress.XtraGrid
                 for (int i = cell.First; i < cell.First + cell.Count; i++) width += grid.Columns[i].Width;
                 var box = new Rectangle(x, cell.Row * BandHeight, width - 1, cell.Rows * BandHeight - 1);
                 e.Graphics.DrawRectangle(SystemPens.ControlDark, box);
-                TextRenderer.DrawText(e.Graphics, cell.Band.Caption, Font, Rectangle.Intersect(box, bands.ClientRectangle), ForeColor,
-                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                Rectangle caption = Rectangle.Intersect(box, area);
+                if (caption.Width > 0)
+                    TextRenderer.DrawText(e.Graphics, cell.Band.Caption, Font, caption, ForeColor,
+                        TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
             }
         }
     }
