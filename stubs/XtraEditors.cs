@@ -70,8 +70,8 @@ namespace DevExpress.XtraEditors
             popup.Items.Add(new ToolStripControlHost(grid) { AutoSize = false, Size = new Size(300, 160) });
             grid.DataBindingComplete += (s, e) =>
             {
-                foreach (DataGridViewColumn column in grid.Columns)
-                    if (grid.Rows.Count > 0 && grid.Rows[0].DataBoundItem is DataRowView row)
+                if (grid.Rows.Count > 0 && grid.Rows[0].DataBoundItem is DataRowView row)
+                    foreach (DataGridViewColumn column in grid.Columns)
                         column.HeaderText = row.Row.Table.Columns[column.DataPropertyName].Caption;
             };
             grid.CellClick += (s, e) =>
