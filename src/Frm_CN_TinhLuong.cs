@@ -88,10 +88,11 @@ namespace KT_CN_TinhLuong
                     frm_BL.ShowDialog();
                     this.Close();
                 }
-                catch
+                catch (Exception ex)
                 {
-                    // A failed calculation still opens the payroll sheet with the same key, so the
-                    // sheet shows whatever rows already exist for that department and month.
+                    // A failed calculation is shown first; the payroll sheet then opens with the same
+                    // key, so the sheet shows whatever rows already exist for that department and month.
+                    MessageBox.Show(ex.Message, NgonNgu.DanhMuc.loi, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Frm_CN_BangLuong frm_BL = new Frm_CN_BangLuong(maPB + thang.ToString() + nam.ToString());
                     this.Hide();
                     frm_BL.ShowDialog();

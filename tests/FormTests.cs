@@ -107,6 +107,22 @@ namespace KT_CN_TinhLuong.Tests
             Assert.Equal(new[] { "F3-1" }, employees);
             Assert.Equal(13078500m, thucLanh);
             Assert.True(form.IsDisposed);
+
+            // A calculation that fails is reported before the sheet opens with the rows it already had.
+            Db.Exec("UPDATE ChamCong SET NGAYCONG = 20 WHERE MANHANVIEN = 'F3-1'");
+            Db.Exec("ALTER FUNCTION KeToan_TinhLuong RENAME TO KeToan_TinhLuong_Tat");
+            bool reported = false;
+            try
+            {
+                Ui.WhenShown(f => f.Text == NgonNgu.DanhMuc.loi, box => { reported = true; box.Close(); });
+                InSheet("F3", 2, sheet => thucLanh = (decimal)Ui.Field<QLTDHDataSet>(sheet, "qLTDHDataSet").ChiTietBangLuong.Rows[0]["THUCLANH"]);
+            }
+            finally
+            {
+                Db.Exec("ALTER FUNCTION KeToan_TinhLuong_Tat RENAME TO KeToan_TinhLuong");
+            }
+            Assert.True(reported);
+            Assert.Equal(13078500m, thucLanh);
         }
 
         [Fact]
