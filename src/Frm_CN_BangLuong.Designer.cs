@@ -16,7 +16,8 @@ namespace KT_CN_TinhLuong
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm_CN_BangLuong));
-            this.barManager1 = new DevExpress.XtraBars.BarManager();
+            this.components = new System.ComponentModel.Container();
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.bar2 = new DevExpress.XtraBars.Bar();
             this.barButtonItem_Xuat = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem_Dong = new DevExpress.XtraBars.BarButtonItem();
@@ -24,9 +25,9 @@ namespace KT_CN_TinhLuong
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
-            this.imageCollection1 = new DevExpress.Utils.ImageCollection();
+            this.imageCollection1 = new DevExpress.Utils.ImageCollection(this.components);
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
-            this.chiTietBangLuongBindingSource = new System.Windows.Forms.BindingSource();
+            this.chiTietBangLuongBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.qLTDHDataSet = new KT_CN_TinhLuong.QLTDHDataSet();
             this.advBandedGridView1 = new DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView();
             this.gridBand_Thongtin = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();

@@ -39,6 +39,8 @@ namespace DevExpress.Utils
         private readonly ImageList list = new ImageList { ColorDepth = ColorDepth.Depth32Bit };
         private ImageCollectionStreamer stream;
 
+        public ImageCollection(IContainer container) { container.Add(this); }
+
         public ImageList.ImageCollection Images => list.Images;
 
         public ImageCollectionStreamer ImageStream
@@ -54,6 +56,12 @@ namespace DevExpress.Utils
 
         public void BeginInit() { }
         public void EndInit() { }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) list.Dispose();
+            base.Dispose(disposing);
+        }
     }
 
     /// <summary>The images of a resource: a PNG strip of square images side by side, in base64.</summary>

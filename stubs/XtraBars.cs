@@ -69,6 +69,8 @@ namespace DevExpress.XtraBars
     /// <summary>Puts its MainMenu bar into the top dock control as a toolbar, one button per link.</summary>
     public class BarManager : Component, ISupportInitialize
     {
+        public BarManager(IContainer container) { container.Add(this); }
+
         public List<Bar> Bars { get; } = new List<Bar>();
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public List<BarItem> Items { get; } = new List<BarItem>();

@@ -115,6 +115,13 @@ namespace DevExpress.XtraEditors
             popup.Show(this, new Point(0, Height));
         }
 
+        /// <summary>The drop-down is not a child control, so the form's Dispose reaches it only through here.</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) popup.Dispose();
+            base.Dispose(disposing);
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) ShowPopup();
